@@ -28,4 +28,21 @@ namespace MernisServis.NkoSorgulaTCKimlikNoServis {
         [System.Runtime.Serialization.EnumMemberAttribute()]
         NufusAileKayitOrnekKardesDahil = 4,
     }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="NkoTCKimlikNoSorguKriteri", Namespace="http://kps.nvi.gov.tr/2021/04/01")]
+    public partial class NkoTCKimlikNoSorguKriteri {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public long TCKimlikNo { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public NkoTur NKOTipi { get; set; }
+    }
+    
+    [System.Runtime.Serialization.DataContractAttribute(Name="NkoSonucu", Namespace="http://kps.nvi.gov.tr/2021/04/01")]
+    public partial class NkoSonucu {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Collections.Generic.List<string> SorguSonucu { get; set; }
+    }
 }
