@@ -9,7 +9,7 @@ var builder = WebApplication.CreateBuilder(args);
 builder.Services.AddSoapCore();
 builder.Services.AddSingleton<Kps>();
 var app = builder.Build();
-((IApplicationBuilder)app).UseSoapEndpoint<Kps>("/nko", new SoapEncoderOptions());
+app.UseSoapEndpoint<Kps>("/nko", new SoapEncoderOptions());
 app.Run();
 
 class Kps : NkoSorgulaTCKimlikNoServis
